@@ -20,7 +20,7 @@ namespace aSourceRewriter
         /// <summary>
         /// デフォルトで何も指定しないときに書き込むファイルのフルネーム
         /// </summary>
-        public string DefaultFilePath { get { return Path.Combine(SolutionFolderPath, DefaultFileRelPath); } }
+        public string DefaultFilePath { get { return Path.Combine(SolutionFolderPath, DefaultFileRelPath.Replace('\\', Path.DirectorySeparatorChar)); } }
 
         /// <summary>
         /// ソリューションフォルダのフルパス名

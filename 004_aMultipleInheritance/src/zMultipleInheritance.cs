@@ -104,7 +104,7 @@ namespace aMultipleInheritance
 			var rArgs = MethodArgs(GetMethodArgsItems(info, typeMap));
 			// Signatures up to 110 characters stay on one line; longer ones put each parameter on
 			// its own indented line.
-			if(defStr.Length + rArgs.Str.Length <= 110) b.Line(defStr +"("+ rArgs.Str +")"); else b.Line(defStr +"(").IndentAdd(rArgs.Array.Append(")"));	
+			if(defStr.Length + rArgs.Str.Length <= 110) b.Line(defStr +"("+ rArgs.Str +")"); else b.Line(defStr +"(").IndentAdd(InternalExtension.Append(rArgs.Array, ")"));	
 			b.Line("{")
 			.Indent(()=>
 			{
@@ -193,7 +193,7 @@ namespace aMultipleInheritance
 		}
 
 
-		public static string GetSourceCode(zClassData classData, zInheriData[] args)
+		public static string GetSourceCode(zClassData classData, params zInheriData[] args)
 		{
 			try
 			{
@@ -264,7 +264,7 @@ namespace aMultipleInheritance
 				var ca = ConstructorArgs(args);
 				// A wider limit of 100 applies here because the "public " prefix sits outside the
 				// measured length.
-				if(ca.Str.Length + className.Length <= 100) b.Line("public "+ className +"("+ ca.Str +")"); else b.Line("public "+ className +"(").IndentAdd(ca.Array.Append(")"));
+				if(ca.Str.Length + className.Length <= 100) b.Line("public "+ className +"("+ ca.Str +")"); else b.Line("public "+ className +"(").IndentAdd(InternalExtension.Append(ca.Array, ")"));
 				b.Line("{").Indent(()=>
 				{
 					b.Add(Assigns(args));
