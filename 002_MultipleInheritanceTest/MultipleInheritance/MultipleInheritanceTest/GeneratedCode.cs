@@ -138,7 +138,7 @@ namespace MultipleInheritanceTest
 				Name = "base" ,
 				CreateField = false ,
 				UseMemberwiseClone = true ,	// クローンは実装してコンパイルを通して。
-				Access = eAccess.AccessPublic ,
+				Access = eAccess.Public ,
 			};
 			// Each member listed with IsUsed = false is left out of the forwarding output; Scale
 			// is dropped here and written back by hand through AfterMembers below.
@@ -270,7 +270,7 @@ namespace Sample2
 				Type = typeof(System.Collections.Generic.IDictionary<,>) ,
 				CreateField = false ,
 				IsDerived = true ,
-				Access = eAccess.AccessExplicit ,
+				Access = eAccess.InterfaceExplicit ,
 				Name = "(dic as IDictionary<TKey, TValue>)" ,
 			};
 
@@ -280,7 +280,7 @@ namespace Sample2
 				Type = typeof(ICollection<>) ,
 				CreateField = false ,
 				IsDerived = true ,
-				Access = eAccess.AccessExplicit ,
+				Access = eAccess.InterfaceExplicit ,
 				Name = "(dic as ICollection<KeyValuePair<TKey,TValue>>)" ,
 			};
 			// The generic parameter T of ICollection<T> is renamed to KeyValuePair<TKey, TValue>
@@ -293,7 +293,7 @@ namespace Sample2
 				Type = typeof(IEnumerable<>) ,
 				CreateField = false ,
 				IsDerived = true ,
-				Access = eAccess.AccessExplicit ,
+				Access = eAccess.InterfaceExplicit ,
 				Name = "(dic as IEnumerable<KeyValuePair<TKey, TValue>>)" ,
 			};
 			// Same renaming as for ICollection: IEnumerable<T> becomes
@@ -306,7 +306,7 @@ namespace Sample2
 				Type = typeof(System.Collections.IEnumerable) ,
 				CreateField = false ,
 				IsDerived = true ,
-				Access = eAccess.AccessExplicit ,
+				Access = eAccess.InterfaceExplicit ,
 				Name = "(dic as IEnumerable)" ,
 			};
 
@@ -325,29 +325,6 @@ namespace Sample2
 				dicClsData ,
 				ctlInheriDic , iniConst , dic , iniDic , iniCol , iniIEnu , iniEnu);
 			d.Write("Sample2_ControlDictionary.cs" , src);
-		}
-	}
-}
-namespace Sample6
-{
-	using System;
-
-	public class Tekitou
-	{
-		/// <summary>
-		/// These bodies are placeholders that return 0 and do nothing; only the signatures are
-		/// needed when generating from this type.
-		/// </summary>
-		public int Int{get{return 0;}set{}}	// #Property
-		public int Method(int x){return 0;}	// #Method
-
-		public event EventHandler Event;
-
-		public void Method2(int x)
-		{
-			// Raises Event with null arguments and no null check, so this call throws
-			// NullReferenceException when no handler is attached.
-			this.Event(null , null);
 		}
 	}
 }
@@ -398,7 +375,7 @@ namespace MultipleInheritanceTest
 			{
 				ClassName = "Annoy" ,
 				NameSpace = "MultipleInheritanceTest" ,
-				Access = eAccess.AccessInternal ,
+				Access = eAccess.Internal ,
 				Usings = new[]
 				{
 					"using System;" ,
@@ -567,68 +544,6 @@ namespace MultipleInheritanceTest
 		public Func<int> Hego = () => 0;
 	}
 }
-namespace Sample4
-{
-	using System;
-	using System.Windows.Forms;
-	using System.Reflection;
-	using System.CodeDom.Compiler;
-	using aSourceRewriter;
-	using aMultipleInheritance;
-	using aCompiler;
-	using aExtractInterface;
-	using MultipleInheritanceTest;
-
-	// 値計算クラス
-	// Values と Valiues2 を継承する
-	public class ValueCalcBase
-	{
-		public Values Values{get;set;}
-		public Values2 Values2{get;set;}
-
-		/// <summary>
-		/// Both wrapped objects are stored as given; the protected properties below read and write
-		/// through them and throw if either is null.
-		/// </summary>
-		public ValueCalcBase(Values values , Values2 values2)
-		{
-			this.Values = values;
-			this.Values2 = values2;
-		}
-
-		protected string S1
-		{
-			get{return this.Values.S1;}
-			set{this.Values.S1 = value;}
-		}
-	
-		/// <summary>
-		/// Write-only, since only a setter is defined for S3.
-		/// </summary>
-		protected string S3
-		{
-			set{this.Values.S3 = value;}
-		}
-	
-		protected int I1
-		{
-			get{return this.Values.I1;}
-			set{this.Values.I1 = value;}
-		}
-	
-		protected string D1
-		{
-			get{return this.Values2.D1;}
-			set{this.Values2.D1 = value;}
-		}
-	
-		protected int N1
-		{
-			get{return this.Values2.N1;}
-			set{this.Values2.N1 = value;}
-		}
-	}
-}
 namespace MultipleInheritanceTest
 {
 	using System;
@@ -693,7 +608,7 @@ namespace MultipleInheritanceTest
 				{
 					Type = typeof(IEnumerable) ,
 					IsDerived = true ,
-					Access = eAccess.AccessExplicit ,
+					Access = eAccess.InterfaceExplicit ,
 					Name = "(list as IEnumerable)" , 
 					CreateField = false ,
 				} ,
@@ -701,7 +616,7 @@ namespace MultipleInheritanceTest
 				{
 					Type = typeof(IEnumerable<>) ,
 					IsDerived = true ,
-					Access = eAccess.AccessExplicit ,
+					Access = eAccess.InterfaceExplicit ,
 					Name = "(list as IEnumerable<T>)" , 
 					CreateField = false ,
 				} ,
@@ -709,7 +624,7 @@ namespace MultipleInheritanceTest
 				{
 					Type = typeof(ICollection<>) ,
 					IsDerived = true ,
-					Access = eAccess.AccessExplicit ,
+					Access = eAccess.InterfaceExplicit ,
 					Name = "(list as ICollection<T>)" , 
 					CreateField = false ,
 				} ,
@@ -717,83 +632,11 @@ namespace MultipleInheritanceTest
 				{
 					Type = typeof(IList<>) ,
 					IsDerived = true ,
-					Access = eAccess.AccessExplicit ,
+					Access = eAccess.InterfaceExplicit ,
 					Name = "(list as IList<T>)" , 
 					CreateField = false ,
 				});
 			d.Write("Sample1_ListImpl.cs" , iListImpl);
 		}
-	}
-
-	// 拡張用の実装インターフェース
-	public interface IEx
-	{
-		/// <summary>
-		/// Y
-		/// </summary>
-		int Y{get;set;}
-
-		/// <summary>
-		/// Z
-		/// </summary>
-		event EventHandler Z;
-
-		/// <summary>
-		/// Teki
-		/// Tou
-		/// Da
-		/// </summary>
-		/// <param name="x"></param>
-		/// <param name="y"></param>
-		/// <returns></returns>
-		void M0();
-
-		/// <summary>
-		/// 
-		/// </summary>
-		/// <param name="x"></param>
-		/// <param name="y"></param>
-		/// <param name="z"></param>
-		/// <returns></returns>
-		void M01();
-
-		/// <summary>
-		/// 
-		/// </summary>
-		/// <param name="x"></param>
-		/// <param name="y"></param>
-		/// <param name="z"></param>
-		/// <returns></returns>
-		void M1(string s);
-
-		/// <summary>
-		/// paramは消える筈
-		/// </summary>
-		/// <param name="x"></param>
-		/// <param name="y"></param>
-		/// <param name="z"></param>
-		/// <returns></returns>
-		void M11(int x);
-
-		/// <summary>
-		/// M2
-		/// desu
-		/// ne
-		/// それはそれで邪だ
-		/// </summary>
-		/// <param name="x"></param>
-		/// <param name="y"></param>
-		/// <param name="z"></param>
-		/// <returns></returns>
-		int M2(int x , int y);
-
-		/// <summary>
-		/// URYYYYYYYYYYYYYYYY!
-		/// </summary>
-		/// <param name="x"></param>
-		/// <param name="y"></param>
-		/// <param name="z"></param>
-		/// <returns></returns>
-		int M21(int x , int z);
 	}
 }

@@ -50,8 +50,8 @@ namespace MultipleInheritanceTest
 
                 zInheriData[] inheriDatas =
                 {
-                    new zInheriData{ Name = "Values", Type = typeof(Values), Access = eAccess.Protected, GetterSetter = eGetterSetter.GetterSetter, GetterSetterAccess = eAccess.Public },
-                    new zInheriData{ Name = "Values2", Type = typeof(Values2), Access = eAccess.Protected, GetterSetter = eGetterSetter.GetterSetter, GetterSetterAccess = eAccess.Public },
+                    new zInheriData{ Name = "Values", Type = typeof(Values), Access = eAccess.Protected, GetterSetter = eGetterSetter.GetSet, GetterSetterAccess = eAccess.Public },
+                    new zInheriData{ Name = "Values2", Type = typeof(Values2), Access = eAccess.Protected, GetterSetter = eGetterSetter.GetSet, GetterSetterAccess = eAccess.Public },
                 };
 
                 var code = zMultipleInheritance.GetSourceCode(classData, inheriDatas);
@@ -74,42 +74,6 @@ namespace MultipleInheritanceTest
                 // write code
                 rw.Write("Sample4_ValuesGetter.cs", code);
             }
-        }
-    }
-}
-
-namespace Sample4
-{
-    public class ValuesGetter
-    {
-        /// <summary>
-        /// Reads go to the live object, so later changes to it show through.
-        /// </summary>
-        private MultipleInheritanceTest.Values values;
-
-        public ValuesGetter(MultipleInheritanceTest.Values values)
-        {
-            this.values = values;
-        }
-
-        public string S2
-        {
-            get { return values.S2; }
-        }
-
-        public int I2
-        {
-            get { return values.I2; }
-        }
-
-        public string S1
-        {
-            get { return values.S1; }
-        }
-
-        public int I1
-        {
-            get { return values.I1; }
         }
     }
 }

@@ -24,7 +24,7 @@ namespace MultipleInheritanceTest
 				{
 					Type = typeof(System.Collections.IEnumerable),
 					CreateField = false,
-					Access = eAccess.CALL,
+					Access = eAccess.InterfaceExplicit,
 					Name = "(yDic as IEnumerable)",
 				};
 			string key = "string";
@@ -38,7 +38,7 @@ namespace MultipleInheritanceTest
 				{
 					Type = typeof(System.Collections.Generic.IEnumerable<>),
 					CreateField = false,
-					Access = eAccess.CALL,
+					Access = eAccess.InterfaceExplicit,
 					Name = __AS_TYPE("IEnumerable"),
 					TypeNameMap = { { "T", keyValPair } }
 				};
@@ -47,7 +47,7 @@ namespace MultipleInheritanceTest
 				{
 					Type = typeof(System.Collections.Generic.ICollection<>),
 					CreateField = false,
-					Access = eAccess.CALL,
+					Access = eAccess.InterfaceExplicit,
 					Name = __AS_TYPE("ICollection"),
 					TypeNameMap = { { "T", keyValPair } }
 				};
@@ -57,7 +57,7 @@ namespace MultipleInheritanceTest
 					Type = typeof(System.Collections.Generic.IDictionary<,>),
 					CreateField = false,
 					IsDerived = true,
-					Access = eAccess.CALL,
+					Access = eAccess.InterfaceExplicit,
 					Name = "(yDic as IDictionary<" + key + ", " + val + ">)",
 					TypeNameMap =
 					{
