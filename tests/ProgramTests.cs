@@ -6,6 +6,10 @@ using System.Windows.Forms;
 using MultipleInheritanceTest;
 using Xunit;
 
+// The buttons set the process's working folder, where the compiler runs, to a folder that is
+// deleted afterwards: no other test runs meanwhile.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>
@@ -57,6 +61,7 @@ namespace Tests
         public void ButtonWritesItsFiles(string button, params string[] fileAndText)
         {
             var temp = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            var workingFolder = Environment.CurrentDirectory;
             try
             {
                 var solution = Path.Combine(temp, "MultipleInheritance");
@@ -86,6 +91,7 @@ namespace Tests
             }
             finally
             {
+                Environment.CurrentDirectory = workingFolder;
                 Directory.Delete(temp, true);
             }
         }
