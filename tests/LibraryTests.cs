@@ -30,6 +30,7 @@ namespace Tests
         public int Pub { get; private set; }
         public int Guarded { get; protected set; }
         public int this[int i, string key] { get { return i; } set { } }
+        public int this[long i] { get { return 0; } }
         public event EventHandler Changed;
         public bool TryGet<T>(T key, out int value, ref string text) { value = 0; return true; }
         public static int Twice(int x) { return 2 * x; }
@@ -38,6 +39,7 @@ namespace Tests
         public string Dropped() { return ""; }
         public Dictionary<string, List<int[]>> Nested(Outer<long>.Inner inner, int[,] grid) { return null; }
         public void Fire() { Changed(this, EventArgs.Empty); }
+        public void Fill(out List<int> a, ref Outer<long>.Inner b, List<int>[] c) { a = null; }
     }
 
     public class Outer<T> { public class Inner { } }
@@ -125,6 +127,7 @@ namespace Tests
 
             Assert.Contains("public bool TryGet<T>(T key, out int value, ref string text)", code);
             Assert.Contains("return m.TryGet<T>(key, out value, ref text);", code);
+            Assert.Contains("public void Fill(out List<int> a, ref Outer<long>.Inner b, List<int>[] c)", code);
         }
 
         [Fact]
@@ -135,6 +138,7 @@ namespace Tests
             Assert.Contains("public int this[int i, string key]", code);
             Assert.Contains("get{ return m[i, key]; }", code);
             Assert.Contains("set{ m[i, key] = value; }", code);
+            Assert.Contains("public int this[long i]\r\n\t\t{\r\n\t\t\tget{ return m[i]; }\r\n\t\t}", code);
             Assert.Contains("public event EventHandler Changed", code);
             Assert.Contains("add{ m.Changed += value; }", code);
             Assert.Contains("remove{ m.Changed -= value; }", code);
@@ -297,6 +301,24 @@ namespace Tests
             var assembly = zCompiler.Compile("public class Made { public override string ToString() { return \"made\"; } }", new[] { "System.dll" });
 
             Assert.Equal("made", Activator.CreateInstance(assembly.GetType("Made")).ToString());
+        }
+
+        [Fact]
+        public void ErrorsAreReported()
+        {
+            var ex = Assert.Throws<Exception>(() => zCompiler.Compile("public class Broken : Missing { }", new[] { "System.dll" }));
+
+            Assert.Contains("error CS0246", ex.Message);
+            Assert.Contains("Missing", ex.Message);
+        }
+
+        [Fact]
+        public void TheDomainsAssembliesAreReferencedWhereTheyWereLoaded()
+        {
+            zCompiler.Compile("public class InMemory { }", new[] { "System.dll" });
+            var assembly = zCompiler.Compile("public class Car : Tests.Engine { }", AppDomain.CurrentDomain);
+
+            Assert.Equal(typeof(Engine), assembly.GetType("Car").BaseType);
         }
     }
 }

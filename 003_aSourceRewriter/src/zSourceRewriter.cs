@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Reflection;
+using aDictionaryExtension;
 
 namespace aSourceRewriter 
 {
@@ -186,11 +187,11 @@ namespace aSourceRewriter
         /// </summary>
         public string[] GetSourceCode(string fileName)
         {
-            var items = Dict[fileName];
+            var items = Dict.GetValueN(fileName) ?? new string[0];
 
             if (items.Length > 1) throw new Exception(fileName + "が重複しています");
 
-            if (items.Length == 0) throw new FileNotFoundException(fileName = "が見つかりません");
+            if (items.Length == 0) throw new FileNotFoundException(fileName + "が見つかりません");
 
             string[] lines = File.ReadAllLines(items[0]);
 

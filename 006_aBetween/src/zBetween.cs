@@ -12,13 +12,15 @@ namespace aBetween
         public static IEnumerable<T> Between<T>(this IEnumerable<T> e, Func<T, T> func)
         {
             object obj = null;
+            bool has = false;
             foreach (var o in e) 
             {
-                if (obj != null)
+                if (has)
                     yield return func((T)obj);
                 obj = o;
+                has = true;
             }
-            if (obj != null)
+            if (has)
                 yield return (T)obj;
         }
 
@@ -29,13 +31,15 @@ namespace aBetween
         public static IEnumerable<U> Between<T, U>(this IEnumerable<T> e, Func<T, U> between, Func<T, U> last)
         {
             object obj = null;
+            bool has = false;
             foreach (var o in e)
             {
-                if (obj != null)
+                if (has)
                     yield return between((T)obj);
                 obj = o;
+                has = true;
             }
-            if (obj != null)
+            if (has)
                 yield return last((T)obj);
         }
     }

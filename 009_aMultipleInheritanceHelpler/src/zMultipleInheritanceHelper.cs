@@ -51,10 +51,11 @@ namespace aMultipleInheritanceHelpler
             {
                 // Accessor names are the member name after a four-letter prefix, e.g. "get_Count"
                 // gives "Count"; a method that only looks like an accessor returns false when no
-                // such property exists.
-                var member = type.GetProperty( info.Name.Substring( 4 ),
+                // such property exists. Overloaded indexers share one name, so the name is compared.
+                var member = type.GetProperties(
                     BindingFlags.Instance | BindingFlags.Static |
-                    BindingFlags.Public | BindingFlags.NonPublic );
+                    BindingFlags.Public | BindingFlags.NonPublic )
+                    .FirstOrDefault( p => p.Name == info.Name.Substring( 4 ) );
                 if ( member != null ) return true;
             }
             var isAdd = info.Name.StartsWith( "add_" );
@@ -106,17 +107,19 @@ namespace aMultipleInheritanceHelpler
         public static string TypeName(Type type, bool isOut, Dictionary<string, string> typeMap)
         {
             // Generic parameters report a declaring type, so they are kept off the nested path to
-            // render as a bare name such as "T".
-            if ( !type.IsGenericParameter && type.IsNested )
+            // render as a bare name such as "T". By-ref and array types report no declaring type,
+            // so their element type gives the enclosing types.
+            var element = ElementType( type );
+            if ( !element.IsGenericParameter && element.IsNested )
             {
-                var declares = Declares( type );
+                var declares = Declares( element );
                 // Declares is ordered outermost first and ends with the type itself, so all but
                 // the last are parents.
                 var parents = declares.Take( declares.Length - 1 )
                     .Select( t => ParentTypeName( t, typeMap ) );
 
                 var last = LastTypeName(
-                    declares.Last(), isOut, typeMap );
+                    type, isOut, typeMap );
 
                 return ToTypeName( last, parents.ToArray() );
             }
@@ -254,8 +257,9 @@ namespace aMultipleInheritanceHelpler
             name = typeMap.GetValueN( name ) ?? name;
 
             // Each argument is rendered recursively and never as out, so nested generics and
-            // arrays inside arguments are handled the same way.
-            var args = type.GetGenericArguments();
+            // arrays inside arguments are handled the same way. By-ref and array types report no
+            // generic arguments, so they are read from the element type.
+            var args = ElementType( type ).GetGenericArguments();
             var genericArgTypeNames = args
                 .Select( t => TypeName( t, false, typeMap ) )
                 .ToArray();
@@ -270,6 +274,12 @@ namespace aMultipleInheritanceHelpler
         }
 
 
+
+        static Type ElementType(Type type)
+        {
+            while ( type.HasElementType ) type = type.GetElementType();
+            return type;
+        }
 
         static Type[] Declares(Type type)
         {

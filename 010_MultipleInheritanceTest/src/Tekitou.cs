@@ -28,9 +28,8 @@ namespace MultipleInheritanceTest
 
         public void Method2()
         {
-            // Throws NullReferenceException when no handler is subscribed, because eventHandler
-            // stays null until add runs.
-            this.eventHandler(null, null);
+            // eventHandler stays null until add runs, so nothing is raised before then.
+            if (this.eventHandler != null) this.eventHandler(null, null);
         }
     }
 }

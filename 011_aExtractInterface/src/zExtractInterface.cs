@@ -93,14 +93,13 @@ namespace aExtractInterface
                     // there is one.
                     Func<MethodInfo, string> fromM = (MethodInfo m) =>
                     {
-                        var pTypes = m.GetParameters().Select(p => 
+                        var pTypes = m.GetParameters().Take(prop.GetIndexParameters().Length).Select(p => 
                             TypeName(p.ParameterType, typeMap) + " " + p.Name).ToArray();
                         return string.Join(", ", pTypes);
                     };
                     var f = fromM;
-                    // A set accessor carries the value as an extra last parameter, so a write-only
-                    // indexer also lists that parameter.
-                    var fromParams = get ? f(prop.GetGetMethod()) : f(prop.GetSetMethod());
+                    // A set accessor carries the value as an extra last parameter, which is left out.
+                    var fromParams = get ? f(prop.GetGetMethod(true)) : f(prop.GetSetMethod(true));
 
                     WriteMember(prop.Name, prop, new string[] {}, memberMap, b, () =>
                     {

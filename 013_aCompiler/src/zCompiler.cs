@@ -18,10 +18,10 @@ namespace aCompiler
 
         public static Assembly Compile(string source, AppDomain domain)
         {
-            // Every assembly loaded in the domain becomes a reference, but only its simple name is
-            // kept; version, culture and location are dropped.
+            // Every assembly loaded in the domain from a file becomes a reference by its location;
+            // one made in memory has no file to reference.
             return Compile(source,
-                domain.GetAssemblies().Select(a => a.GetName()).ToArray());
+                domain.GetAssemblies().Where(a => !a.IsDynamic && a.Location != "").Select(a => a.Location).ToArray());
 
         }
 
@@ -88,6 +88,7 @@ namespace aCompiler
 
             // The whole source is compiled as one compilation unit.
             CompilerResults res = csc.CompileAssemblyFromSource(parameters, new string[] { source });
+            if (res.Errors.HasErrors) throw new Exception(string.Join("\r\n", res.Errors.Cast<CompilerError>()));
             return res.CompiledAssembly;
         }
     }

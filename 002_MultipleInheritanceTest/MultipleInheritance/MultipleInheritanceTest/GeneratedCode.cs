@@ -582,10 +582,9 @@ namespace MultipleInheritanceTest
 			// The extracted interface is compiled on its own here, before the class that
 			// implements it is generated.
 			var assembly = zCompiler.Compile(extract , new[]{"System.dll"} , "IListInterface.dll");
-			// IListInterface`1 is the runtime name of a generic type with one parameter; the
-			// lookup has no namespace prefix, so it only finds a type declared outside any
-			// namespace.
-			var ilistType = assembly.GetType("IListInterface`1");
+			// IListInterface`1 is the runtime name of a generic type with one parameter, declared
+			// in the namespace Sample1.
+			var ilistType = assembly.GetType("Sample1.IListInterface`1");
 
 			var clsData = new zClassData
 			{

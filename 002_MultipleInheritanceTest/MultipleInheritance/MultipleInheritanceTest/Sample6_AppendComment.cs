@@ -40,9 +40,8 @@ namespace Generated
 		[aMultipleInheritance.VisualStudioComment(new string[] { "/// <summary>", "/// メソッドの説明その2", "/// </summary>" })]
 		public void Method2(int x)
 		{
-			// Raises the event with no null check, so calling this with no handler attached throws
-			// a NullReferenceException.
-			Event(null, null);
+			// Raises the event only when a handler is attached.
+			if (Event != null) Event(null, null);
 		}
 	}
 }

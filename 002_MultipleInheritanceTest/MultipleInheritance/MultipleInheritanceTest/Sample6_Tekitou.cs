@@ -15,9 +15,8 @@ namespace Sample6
 
 		public void Method2(int x)
 		{
-			// Raises Event with null arguments and no null check, so this call throws
-			// NullReferenceException when no handler is attached.
-			this.Event(null , null);
+			// Raises Event with null arguments when a handler is attached.
+			if (this.Event != null) this.Event(null , null);
 		}
 	}
 }
