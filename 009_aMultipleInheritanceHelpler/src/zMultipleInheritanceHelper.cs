@@ -113,7 +113,7 @@ namespace aMultipleInheritanceHelpler
             if ( !element.IsGenericParameter && element.IsNested )
             {
                 var declares = Declares( element );
-                // Declares is ordered outermost first and ends with the type itself, so all but
+                // Declares is ordered outermost first and ends with the element type, so all but
                 // the last are parents.
                 var parents = declares.Take( declares.Length - 1 )
                     .Select( t => ParentTypeName( t, typeMap ) );
