@@ -67,7 +67,7 @@ namespace Tests
                 var solution = Path.Combine(temp, "MultipleInheritance");
                 var built = AppDomain.CurrentDomain.BaseDirectory;
                 var repository = Path.GetFullPath(Path.Combine(built, "..", "..", "..", ".."));
-                Copy(Path.Combine(repository, "002_MultipleInheritanceTest", "MultipleInheritance"), solution);
+                Copy(Path.Combine(repository, "MultipleInheritance"), solution);
                 var bin = Directory.CreateDirectory(Path.Combine(solution, "MultipleInheritanceTest", "bin")).FullName;
                 foreach (var file in new[] { "MultipleInheritanceTest.exe", "aMultipleInheritance.dll", "tests.dll" })
                     File.Copy(Path.Combine(built, file), Path.Combine(bin, file));
