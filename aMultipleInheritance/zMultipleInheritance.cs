@@ -581,14 +581,13 @@ namespace aMultipleInheritance
 			{
 				if(m.GetterSetter == eGetterSetter.GetSet || m.GetterSetter == eGetterSetter.Get)
 				{
-					// Zero is assumed to be eAccess.None, meaning the accessor writes no modifier
-					// of its own.
-					b.Line(((int)m.GetterAccess != 0 ? Access(m.GetterAccess)+" " : "")
+					// None means the accessor writes no modifier of its own.
+					b.Line((m.GetterAccess != eAccess.None ? Access(m.GetterAccess)+" " : "")
 					+"get{ return "+m.InstanceName+"."+m.OriginalName+"; }");
 				}
 				if(m.GetterSetter == eGetterSetter.GetSet || m.GetterSetter == eGetterSetter.Set)
 				{
-					b.Line(((int)m.SetterAccess != 0 ? Access(m.SetterAccess)+" " : "")
+					b.Line((m.SetterAccess != eAccess.None ? Access(m.SetterAccess)+" " : "")
 					+ "set{ "+m.InstanceName+"."+m.OriginalName+" = value; }");
 				}
 			})
@@ -622,12 +621,12 @@ namespace aMultipleInheritance
 			{
 				if(m.GetterSetter == eGetterSetter.GetSet || m.GetterSetter == eGetterSetter.Get)
 				{
-					b.Line(((int)m.GetterAccess != 0 ? Access(m.GetterAccess)+" " : "")
+					b.Line((m.GetterAccess != eAccess.None ? Access(m.GetterAccess)+" " : "")
 					+"get{ return "+m.InstanceName+"["+ string.Join(", ", ps.Select(p=>p.Name).ToArray()) +"]; }");
 				}
 				if(m.GetterSetter == eGetterSetter.GetSet || m.GetterSetter == eGetterSetter.Set)
 				{
-					b.Line(((int)m.SetterAccess != 0 ? Access(m.SetterAccess)+" " : "")
+					b.Line((m.SetterAccess != eAccess.None ? Access(m.SetterAccess)+" " : "")
 					+"set{ "+m.InstanceName+"["+ string.Join(", ", ps.Select(p=>p.Name).ToArray()) +"] = value; }");
 				}
 			})
