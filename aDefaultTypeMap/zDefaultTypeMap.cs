@@ -41,9 +41,7 @@ namespace aDefaultTypeMap
 				"Object", "object"
 			);
 			// https://stackoverflow.com/questions/33289714/return-dictionary-in-c-sharp
-			var map = names.ToDictionary(item => (item.Before), item => (item.After));
-
-			return map;
+			return names.ToDictionary(item => item.Before, item => item.After);
 
 		}
 

@@ -97,9 +97,8 @@ namespace aExtractInterface
                             TypeName(p.ParameterType, typeMap) + " " + p.Name).ToArray();
                         return string.Join(", ", pTypes);
                     };
-                    var f = fromM;
                     // A set accessor carries the value as an extra last parameter, which is left out.
-                    var fromParams = get ? f(prop.GetGetMethod(true)) : f(prop.GetSetMethod(true));
+                    var fromParams = get ? fromM(prop.GetGetMethod(true)) : fromM(prop.GetSetMethod(true));
 
                     WriteMember(prop.Name, prop, new string[] {}, memberMap, b, () =>
                     {

@@ -8,8 +8,7 @@ namespace aMultipleInheritance
         /// </summary>
         public static string[] Append(this string[] array, string append)
         {
-            string lastLine = array[array.Length - 1];
-            array[array.Length - 1] = lastLine + append;
+            array[array.Length - 1] += append;
             return array;
         }
     }

@@ -12,8 +12,7 @@ namespace aMultipleInheritance
 			// Length minus one is below zero only when the array is empty.
 			if (arrayLenMinus1 >= 0)
 			{
-				var last = array[arrayLenMinus1];
-				array[arrayLenMinus1] = last + append;
+				array[arrayLenMinus1] += append;
 				return array;
 			}
 			return new string[]{append};

@@ -604,13 +604,11 @@ namespace aMultipleInheritance
 
 			if(m.GetterSetter == eGetterSetter.Get || m.GetterSetter == eGetterSetter.GetSet)
 			{
-				var inf = info.GetGetMethod(true);
-				ps = inf.GetParameters();
+				ps = info.GetGetMethod(true).GetParameters();
 			}
 			else
 			{
-				var inf = info.GetSetMethod(true);
-				ps = inf.GetParameters();
+				ps = info.GetSetMethod(true).GetParameters();
 				ps = ps.Take(ps.Length - 1).ToArray();
 			}
 			var args = string.Join(", ", ps.Select(p=>TypeName(p.ParameterType, typeMap) +" "+p.Name).ToArray());

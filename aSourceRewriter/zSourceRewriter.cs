@@ -137,8 +137,7 @@ namespace aSourceRewriter
             var items = Dict[fileName];
             // Refuses ambiguous names rather than picking one, and lists every matching path.
             if (items.Length > 1) throw new ApplicationException(fileName + " が重複しています\r\n\r\n" + string.Join("\r\n", items));
-            var path = items[0];
-            return PathToWriter(path);
+            return PathToWriter(items[0]);
         }
 
         private StreamWriter PathToWriter(string path)
@@ -193,9 +192,7 @@ namespace aSourceRewriter
 
             if (items.Length == 0) throw new FileNotFoundException(fileName + "が見つかりません");
 
-            string[] lines = File.ReadAllLines(items[0]);
-
-            return lines;
+            return File.ReadAllLines(items[0]);
         }
     }
 }
