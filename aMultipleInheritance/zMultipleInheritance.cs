@@ -421,7 +421,7 @@ namespace aMultipleInheritance
 		{
 			// Starts as an empty sequence of the tuple type, so fields and properties can be
 			// concatenated into one list.
-			var infos = Enumerable.Range(0, 0).Select(i=> new t<zFieldProp, zMemberData, bool>(null, null, false) );
+			var infos = Enumerable.Range(0, 0).Select(i=> new zFieldPropItem<zFieldProp, zMemberData, bool>(null, null, false) );
 			var binding = GetBinding(arg);
 			// fields
 			if(arg.UseField)
@@ -450,7 +450,7 @@ namespace aMultipleInheritance
 						GetterSetter=gs,
 						New=(arg.IsDerived && arg.Type.IsClass) ? "new" : ""
 					};
-					return new t<zFieldProp, zMemberData, bool>(new zFieldInfo(info), member, false);
+					return new zFieldPropItem<zFieldProp, zMemberData, bool>(new zFieldInfo(info), member, false);
 				}));
 			}
 
@@ -543,7 +543,7 @@ namespace aMultipleInheritance
 						GetterSetter=getterSetter,
 						New=(arg.IsDerived && arg.Type.IsClass) ? "new" : (arg.SameVirtual && (getMethod ?? setMethod).IsVirtual) ? "virtual" : ""
 					};
-					return new t<zFieldProp, zMemberData, bool>(new zPropInfo(info), member, IsIndexer(info));
+					return new zFieldPropItem<zFieldProp, zMemberData, bool>(new zPropInfo(info), member, IsIndexer(info));
 				}
 				return null;
 			}).Where(item=>item != null));

@@ -3,11 +3,11 @@ namespace aMultipleInheritance
     /// <summary>
     /// Holds a field or property, its member data and whether it is an indexer.
     /// </summary>
-    internal class t<TInfo, TMemberData, TIsIndexer>
+    internal class zFieldPropItem<TInfo, TMemberData, TIsIndexer>
     {
         public readonly TInfo Info;
         public readonly TMemberData MemberData;
         public readonly TIsIndexer IsIndexer;
-        public t(TInfo info, TMemberData memberData, TIsIndexer isIndexer) { Info = info; MemberData = memberData; IsIndexer = isIndexer; }
+        public zFieldPropItem(TInfo info, TMemberData memberData, TIsIndexer isIndexer) { Info = info; MemberData = memberData; IsIndexer = isIndexer; }
     }
 }
