@@ -32,7 +32,7 @@ namespace MultipleInheritanceTest
 			var compilers = CodeDomProvider.GetAllCompilerInfo();
 			// The Tekitou source is read back from its file, its lines joined with CRLF, and
 			// compiled against System.dll alone.
-			var var = zCompiler.Compile(string.Join("\r\n" , d.GetSourceCode("Sample6_Tekitou.cs")) , new[]{"System.dll"});
+			var assembly = zCompiler.Compile(string.Join("\r\n" , d.GetSourceCode("Sample6_Tekitou.cs")) , new[]{"System.dll"});
 		}
 	}
 }
