@@ -81,9 +81,5 @@ namespace MultipleInheritanceTest
 				new aMultipleInheritance.zInheriData[] { baseData, windowsTimerData, threadTimerData, componentData });
 			rewriter.Write("Sample5_DoubleTimer.cs", source);
 		}
-
-		public Sample5()
-		{
-		}
 	}
 }
